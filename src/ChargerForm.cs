@@ -355,7 +355,7 @@ namespace FakeCharger
             _idTagTextBox.Text = Properties.Settings.Default.DefaultToken ?? "IDTAG1";
             _chargerIdTextBox.Text = Properties.Settings.Default.DefaultCharger ?? "Fakir1";
             _urlComboBox.Items.Clear();
-            _urlComboBox.Items.Add("ws://hw.lantara.example:24098"); _urlComboBox.SelectedIndex = 0;
+            _urlComboBox.Items.Add(Properties.Settings.Default.DefaultLantaraUrl); _urlComboBox.SelectedIndex = 0;
             _urlComboBox.Enabled = false;
         }
 

@@ -964,7 +964,7 @@ namespace FakeCharger
             this._rejectInboundRequestTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this._rejectInboundRequestTextBox.Location = new System.Drawing.Point(104, 44);
-            this._rejectInboundRequestTextBox.Name = "_rejectInboundRequestTextBox";
+            this._rejectInboundRequestTextBox.Name = "_rejectedInboundRequestTextBox";
             this._rejectInboundRequestTextBox.Size = new System.Drawing.Size(491, 20);
             this._rejectInboundRequestTextBox.TabIndex = 5;
             this._rejectInboundRequestTextBox.Text = "[3,\"##msgi\",{\"status\": \"Rejected\"}]";

@@ -5,6 +5,7 @@ using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace FakeCharger
 {
@@ -209,6 +210,53 @@ namespace FakeCharger
             LastMessageId = logmsg.Split(new[] { '"' })[1];
             if (LastMessageId.Contains("strtTrns") || LastMessageId.Contains("stpTrns")) _lastTransId = LastMessageId;
             Log("SEND", logmsg);
+        }
+
+        /// <summary>
+        /// Gets every OCPP-J array the charger receives. Answers ([3, id, payload] or [4, id, ...])
+        /// to this connector's own requests are logged; requests ([2, id, action, payload]) that
+        /// name this connector or its transaction are logged and kept for ##msgi.
+        /// </summary>
+        public void Recv(string msg)
+        {
+            var arr = JArray.Parse(msg);
+            var id = (string)arr[1];
+            if ((int)arr[0] != 2)
+            {
+                if (id != LastMessageId && id != _lastTransId) return;
+                Log("RECV", msg);
+                if ((int)arr[0] != 3 || id != _lastTransId) return;
+                if (id.Contains("strtTrns"))
+                {
+                    _transactionIdTextBox.Text = (string)arr[2]["transactionId"];
+                    if (_autoChargingCheckBox.Checked) TriggerAutoStatus(_chargingRadioButton);
+                }
+                else if (_autoFinishingCheckBox.Checked) TriggerAutoStatus(_finishingRadioButton);
+                return;
+            }
+            var payload = arr[3];
+            CheckBox autoAccept;
+            if ((string)arr[2] == "RemoteStartTransaction" && (int?)payload["connectorId"] == _connectorNumber)
+                autoAccept = _acceptRemoteStartTransactionCheckBox;
+            else if ((string)arr[2] == "RemoteStopTransaction" && (string)payload["transactionId"] == _transactionIdTextBox.Text)
+                autoAccept = _acceptRemoteStopTransactionCheckBox;
+            else if ((string)arr[2] == "SetChargingProfile" && (int?)payload["connectorId"] == _connectorNumber)
+            {
+                autoAccept = _acceptSetChargingProfileCheckBox;
+                // The first period's limit is in amperes, or in watts where the rate unit is "W";
+                // one ampere gives phases × volts × power factor watts.
+                var schedule = payload["csChargingProfiles"]["chargingSchedule"];
+                var limit = (decimal)schedule["chargingSchedulePeriod"][0]["limit"];
+                var wattsPerAmpere = _phaseNumericUpDown.Value * _voltageNumericUpDown.Value * _powerFactorNumericUpDown.Value;
+                if ((string)schedule["chargingRateUnit"] == "W") { _presentConsumptionNumericUpDown.Value = limit; limit /= wattsPerAmpere; }
+                else _presentConsumptionNumericUpDown.Value = limit * wattsPerAmpere;
+                _limitConsumptionNumericUpDown.Value = limit;
+                _limitHistoryListBox.Items.Add($"{DateTime.Now:HH:mm:ss.f} - {limit:0.0} A");
+            }
+            else return;
+            Log("RECV", msg);
+            _lastInboundRequestMessageId = id;
+            if (autoAccept.Checked) SomeButton_Click(_acceptedInboundRequestButton, null);
         }
 
         private void Log(string direction, string msg)
