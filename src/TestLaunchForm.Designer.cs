@@ -63,7 +63,7 @@ namespace FakeCharger
             // 
             // _hostAndPortTextBox
             // 
-            this._hostAndPortTextBox.Location = new System.Drawing.Point(130, 12);
+            this._hostAndPortTextBox.Location = new System.Drawing.Point(145, 12);
             this._hostAndPortTextBox.Name = "_hostAndPortTextBox";
             this._hostAndPortTextBox.Size = new System.Drawing.Size(200, 20);
             this._hostAndPortTextBox.TabIndex = 1;
@@ -78,7 +78,7 @@ namespace FakeCharger
             // 
             // _chargerCountNumericUpDown
             // 
-            this._chargerCountNumericUpDown.Location = new System.Drawing.Point(130, 39);
+            this._chargerCountNumericUpDown.Location = new System.Drawing.Point(145, 39);
             this._chargerCountNumericUpDown.Maximum = new decimal(new int[] {
             100,
             0,
@@ -108,7 +108,7 @@ namespace FakeCharger
             // 
             // _chargerIdPrefixTextBox
             // 
-            this._chargerIdPrefixTextBox.Location = new System.Drawing.Point(130, 64);
+            this._chargerIdPrefixTextBox.Location = new System.Drawing.Point(145, 64);
             this._chargerIdPrefixTextBox.Name = "_chargerIdPrefixTextBox";
             this._chargerIdPrefixTextBox.Size = new System.Drawing.Size(100, 20);
             this._chargerIdPrefixTextBox.TabIndex = 5;
@@ -124,7 +124,7 @@ namespace FakeCharger
             // 
             // _connectorNumericUpDown
             // 
-            this._connectorNumericUpDown.Location = new System.Drawing.Point(130, 91);
+            this._connectorNumericUpDown.Location = new System.Drawing.Point(145, 91);
             this._connectorNumericUpDown.Maximum = new decimal(new int[] {
             50,
             0,
@@ -154,7 +154,7 @@ namespace FakeCharger
             // 
             // _startDelayFromNumericUpDown
             // 
-            this._startDelayFromNumericUpDown.Location = new System.Drawing.Point(130, 117);
+            this._startDelayFromNumericUpDown.Location = new System.Drawing.Point(145, 117);
             this._startDelayFromNumericUpDown.Maximum = new decimal(new int[] {
             10000,
             0,
@@ -171,7 +171,7 @@ namespace FakeCharger
             // 
             // _startDelayToNumericUpDown
             // 
-            this._startDelayToNumericUpDown.Location = new System.Drawing.Point(200, 117);
+            this._startDelayToNumericUpDown.Location = new System.Drawing.Point(215, 117);
             this._startDelayToNumericUpDown.Maximum = new decimal(new int[] {
             10000,
             0,
@@ -196,7 +196,7 @@ namespace FakeCharger
             // 
             // _chargeForFromNumericUpDown
             // 
-            this._chargeForFromNumericUpDown.Location = new System.Drawing.Point(130, 143);
+            this._chargeForFromNumericUpDown.Location = new System.Drawing.Point(145, 143);
             this._chargeForFromNumericUpDown.Maximum = new decimal(new int[] {
             10000,
             0,
@@ -213,7 +213,7 @@ namespace FakeCharger
             // 
             // _chargeForToNumericUpDown
             // 
-            this._chargeForToNumericUpDown.Location = new System.Drawing.Point(200, 143);
+            this._chargeForToNumericUpDown.Location = new System.Drawing.Point(215, 143);
             this._chargeForToNumericUpDown.Maximum = new decimal(new int[] {
             10000,
             0,
@@ -238,7 +238,8 @@ namespace FakeCharger
             // 
             // _tokensTextBox
             // 
-            this._tokensTextBox.Location = new System.Drawing.Point(130, 169);
+            this._tokensTextBox.AcceptsReturn = true;
+            this._tokensTextBox.Location = new System.Drawing.Point(145, 169);
             this._tokensTextBox.Multiline = true;
             this._tokensTextBox.Name = "_tokensTextBox";
             this._tokensTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -247,7 +248,7 @@ namespace FakeCharger
             // 
             // _launchButton
             // 
-            this._launchButton.Location = new System.Drawing.Point(130, 281);
+            this._launchButton.Location = new System.Drawing.Point(145, 281);
             this._launchButton.Name = "_launchButton";
             this._launchButton.Size = new System.Drawing.Size(200, 30);
             this._launchButton.TabIndex = 16;
@@ -260,7 +261,7 @@ namespace FakeCharger
             this.AcceptButton = this._launchButton;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(344, 323);
+            this.ClientSize = new System.Drawing.Size(359, 323);
             this.Controls.Add(this._launchButton);
             this.Controls.Add(this._tokensTextBox);
             this.Controls.Add(this.label7);

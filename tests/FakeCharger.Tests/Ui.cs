@@ -43,6 +43,15 @@ namespace FakeCharger.Tests
 
         public static string[] LogLines(this Control form) => form.Find<ListBox>("_messagesListBox").Items.Cast<object>().Select(i => i.ToString()).ToArray();
 
+        /// <summary>Waits for the charger to open the connector's window.</summary>
+        public static ConnectorForm Connector(int number)
+        {
+            ConnectorForm found = null;
+            Assert.True(Pump(() => (found = Application.OpenForms.OfType<ConnectorForm>()
+                .FirstOrDefault(c => !c.IsDisposed && ((string)c.Tag).EndsWith($"Connector {number}"))) != null));
+            return found;
+        }
+
         public static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -50,6 +59,51 @@ namespace FakeCharger.Tests
             var port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
+        }
+    }
+}
+
+namespace FakeCharger.Tests
+{
+    /// <summary>
+    /// A charger window pointed at a central-system stand-in of its own, connected as a user
+    /// connects it; disposing disconnects and closes every window.
+    /// </summary>
+    sealed class Session : IDisposable
+    {
+        public Session(Action<ChargerForm> setUp = null, bool connect = true)
+        {
+            Ui.Init();
+            Charger = new ChargerForm();
+            Properties.Settings.Default.DefaultLantaraUrl = CentralSystem.Url;
+            Charger.Show();
+            setUp?.Invoke(Charger);
+            if (connect) { Connect(); }
+        }
+
+        public CentralSystemStandIn CentralSystem { get; } = new CentralSystemStandIn();
+
+        public ChargerForm Charger { get; }
+
+        public bool Connected => Charger.Find<Button>("_connectButton").Text == "Disconnect";
+
+        public void Connect()
+        {
+            Charger.ClickButton("_connectButton");
+            Assert.True(Ui.Pump(() => Connected));
+        }
+
+        public void Disconnect()
+        {
+            Charger.ClickButton("_connectButton");
+            Assert.True(Ui.Pump(() => !Connected));
+        }
+
+        public void Dispose()
+        {
+            if (!Charger.IsDisposed && Connected) { Disconnect(); }
+            foreach (var form in Application.OpenForms.Cast<Form>().ToArray()) { form.Dispose(); }
+            CentralSystem.Dispose();
         }
     }
 }
