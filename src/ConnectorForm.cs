@@ -220,12 +220,13 @@ namespace FakeCharger
         public void Recv(string msg)
         {
             var arr = JArray.Parse(msg);
+            var type = (int)arr[0];
             var id = (string)arr[1];
-            if ((int)arr[0] != 2)
+            if (type != 2)
             {
                 if (id != LastMessageId && id != _lastTransId) return;
                 Log("RECV", msg);
-                if ((int)arr[0] != 3 || id != _lastTransId) return;
+                if (type != 3 || id != _lastTransId) return;
                 if (id.Contains("strtTrns"))
                 {
                     _transactionIdTextBox.Text = (string)arr[2]["transactionId"];
