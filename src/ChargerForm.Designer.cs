@@ -609,9 +609,8 @@ namespace FakeCharger
             // 
             // _testModeCheckBox
             // 
-            this._testModeCheckBox.Checked = global::FakeCharger.Properties.Settings.Default.AutoAvailableOnConnectors;
+            this._testModeCheckBox.Checked = true;
             this._testModeCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this._testModeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::FakeCharger.Properties.Settings.Default, "AutoAvailableOnConnectors", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this._testModeCheckBox.Enabled = false;
             this._testModeCheckBox.Location = new System.Drawing.Point(2, 6);
             this._testModeCheckBox.Margin = new System.Windows.Forms.Padding(6);

@@ -48,6 +48,9 @@ namespace FakeCharger
                         { return; }
 
                 _messageCounter = 0;
+                // A retry while the last start is still pending releases that client, which
+                // would otherwise go on reconnecting in the background.
+                if (_cws?.IsStarted ?? false) { _cws.Dispose(); }
                 _cws = new WebsocketClient(new Uri(_urlComboBox.Text.TrimEnd('/') + "/" + _chargerIdTextBox.Text));
 
                 _cws.MessageReceived.Subscribe(msg => Log("RECV", msg.Text));
@@ -73,7 +76,7 @@ namespace FakeCharger
 
                 // With auto BootNotification on, connectors are launched from Recv once the boot
                 // response arrives (when auto "Available" is also on), not here.
-                if (!_autoBootNoCheckBox.Checked ) { LaunchConnectors(); }
+                if (!_autoBootNoCheckBox.Checked && _cws.IsRunning) { LaunchConnectors(); }
             }
         }
 
@@ -211,14 +214,14 @@ namespace FakeCharger
             {
                 // The button's Name is mapped to its template box by replacing "Button" or
                 // "ProgressBar" with "TextBox", so renaming a button or box breaks the wiring; a
-                // missing match throws here and is logged, then Send still runs with a null
-                // message.
+                // missing match throws here and is logged, and nothing is sent.
                 var control = Controls.Find((sender as Control)?.Name.Replace("Button", "TextBox").Replace("ProgressBar", "TextBox"), true)[0];
                 msg = (control as TextBox)?.Text;
             }
             catch
             {
                 Log("INFO", "Button isn't wired up");
+                return;
             }
             Send(msg);
             if (sender == _bootNotificationButton && _autoHeartbeatCheckBox.Checked) { _heartbeatCheckBox.Checked = true; }

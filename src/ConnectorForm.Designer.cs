@@ -949,9 +949,9 @@ namespace FakeCharger
             // _acceptRemoteStopTransactionCheckBox
             // 
             this._acceptRemoteStopTransactionCheckBox.AutoSize = true;
-            this._acceptRemoteStopTransactionCheckBox.Checked = global::FakeCharger.Properties.Settings.Default.AcceptRemoteStartTransaction;
+            this._acceptRemoteStopTransactionCheckBox.Checked = global::FakeCharger.Properties.Settings.Default.AcceptRemoteStopTransaction;
             this._acceptRemoteStopTransactionCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this._acceptRemoteStopTransactionCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::FakeCharger.Properties.Settings.Default, "AcceptRemoteStartTransaction", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this._acceptRemoteStopTransactionCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::FakeCharger.Properties.Settings.Default, "AcceptRemoteStopTransaction", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this._acceptRemoteStopTransactionCheckBox.Location = new System.Drawing.Point(449, -1);
             this._acceptRemoteStopTransactionCheckBox.Name = "_acceptRemoteStopTransactionCheckBox";
             this._acceptRemoteStopTransactionCheckBox.Size = new System.Drawing.Size(150, 17);

@@ -310,7 +310,7 @@ namespace FakeCharger
                 }
                 else if (_suspendedEVRadioButton.Checked)
                 {
-                    _prevWattHours = (int)_presentConsumptionNumericUpDown.Value;
+                    if (_presentConsumptionNumericUpDown.Value > 0) _prevWattHours = (int)_presentConsumptionNumericUpDown.Value;
                     _presentConsumptionNumericUpDown.Value = 0;
                     if (_autoMeterCheckBox.Checked) _meterValuesCheckBox.Checked = true;
                 }

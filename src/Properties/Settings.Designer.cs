@@ -182,6 +182,18 @@ namespace FakeCharger.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool AcceptRemoteStopTransaction {
+            get {
+                return ((bool)(this["AcceptRemoteStopTransaction"]));
+            }
+            set {
+                this["AcceptRemoteStopTransaction"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool AcceptSetChargingProfile {
             get {
                 return ((bool)(this["AcceptSetChargingProfile"]));

@@ -20,7 +20,7 @@ namespace FakeCharger.Tests
 
                 charger.Find<Button>("_authorizeButton").Name = "_authoriseButton";
                 charger.ClickButton("_authoriseButton");
-                Assert.Equal(new[] { "INFO Button isn't wired up", "INFO Connect first!" }, charger.LogLines().Skip(logged));
+                Assert.Equal(new[] { "INFO Button isn't wired up" }, charger.LogLines().Skip(logged));
             }
         }
 
@@ -135,6 +135,7 @@ namespace FakeCharger.Tests
                 charger.Find<TextBox>("_idTagTextBox").Text = "TAGS";
                 charger.Find<TextBox>("_chargerIdTextBox").Text = "CPS";
                 charger.Find<CheckBox>("_autoHeartbeatCheckBox").Checked = false;
+                charger.Find<CheckBox>("_autoAvailableCheckBox").Checked = false;
                 charger.Find<NumericUpDown>("_heartbeatEveryNumericUpDown").Value = 7;
                 charger.Find<TextBox>("_idTagTextBox").Focus();
                 charger.Find<TextBox>("_chargerIdTextBox").Focus();
@@ -149,6 +150,8 @@ namespace FakeCharger.Tests
                 Assert.Equal("CPS", next.Find<TextBox>("_chargerIdTextBox").Text);
                 Assert.False(next.Find<CheckBox>("_autoHeartbeatCheckBox").Checked);
                 Assert.True(next.Find<CheckBox>("_autoBootNoCheckBox").Checked);
+                Assert.False(next.Find<CheckBox>("_autoAvailableCheckBox").Checked);
+                Assert.True(next.Find<CheckBox>("_testModeCheckBox").Checked);
                 Assert.Equal(7, next.Find<NumericUpDown>("_heartbeatEveryNumericUpDown").Value);
             }
         }

@@ -131,6 +131,15 @@ namespace FakeCharger.Tests
                 Assert.True(centralSystem.Saw(@"-> \[3,""cp2"""));
                 Assert.Equal(6840, first.Find<NumericUpDown>("_presentConsumptionNumericUpDown").Value);
                 Assert.Equal(10, first.Find<NumericUpDown>("_limitConsumptionNumericUpDown").Value);
+
+                session.Disconnect();
+                session.Connect();
+                var reopened = Ui.Connector(1);
+                Assert.False(reopened.Find<CheckBox>("_acceptRemoteStartTransactionCheckBox").Checked);
+                reopened.ClickButton("_startTransactionButton");
+                Assert.True(Ui.Pump(() => reopened.Find<TextBox>("_transactionIdTextBox").Text == "2"));
+                centralSystem.Send(@"[2,""rp2"",""RemoteStopTransaction"",{""transactionId"":2}]");
+                Assert.True(centralSystem.Saw(@"-> \[3,""rp2"",{""status"": ""Accepted""}\]"));
             }
         }
 
