@@ -99,7 +99,7 @@ namespace FakeCharger
             this._acceptedInboundRequestTextBox = new System.Windows.Forms.TextBox();
             this._jsonResGroupBox = new System.Windows.Forms.GroupBox();
             this._acceptRemoteStopTransactionCheckBox = new System.Windows.Forms.CheckBox();
-            this._rejectInboundRequestTextBox = new System.Windows.Forms.TextBox();
+            this._rejectedInboundRequestTextBox = new System.Windows.Forms.TextBox();
             this._acceptRemoteStartTransactionCheckBox = new System.Windows.Forms.CheckBox();
             this._acceptSetChargingProfileCheckBox = new System.Windows.Forms.CheckBox();
             this._typicalSequenceCheckBox = new System.Windows.Forms.CheckBox();
@@ -935,7 +935,7 @@ namespace FakeCharger
             this._jsonResGroupBox.Controls.Add(this._acceptRemoteStopTransactionCheckBox);
             this._jsonResGroupBox.Controls.Add(this._rejectedInboundRequestButton);
             this._jsonResGroupBox.Controls.Add(this._acceptedInboundRequestButton);
-            this._jsonResGroupBox.Controls.Add(this._rejectInboundRequestTextBox);
+            this._jsonResGroupBox.Controls.Add(this._rejectedInboundRequestTextBox);
             this._jsonResGroupBox.Controls.Add(this._acceptedInboundRequestTextBox);
             this._jsonResGroupBox.Controls.Add(this._acceptRemoteStartTransactionCheckBox);
             this._jsonResGroupBox.Controls.Add(this._acceptSetChargingProfileCheckBox);
@@ -959,15 +959,15 @@ namespace FakeCharger
             this._acceptRemoteStopTransactionCheckBox.Text = "...RemoteStopTransaction";
             this._acceptRemoteStopTransactionCheckBox.UseVisualStyleBackColor = true;
             // 
-            // _rejectInboundRequestTextBox
+            // _rejectedInboundRequestTextBox
             // 
-            this._rejectInboundRequestTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this._rejectedInboundRequestTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this._rejectInboundRequestTextBox.Location = new System.Drawing.Point(104, 44);
-            this._rejectInboundRequestTextBox.Name = "_rejectedInboundRequestTextBox";
-            this._rejectInboundRequestTextBox.Size = new System.Drawing.Size(491, 20);
-            this._rejectInboundRequestTextBox.TabIndex = 5;
-            this._rejectInboundRequestTextBox.Text = "[3,\"##msgi\",{\"status\": \"Rejected\"}]";
+            this._rejectedInboundRequestTextBox.Location = new System.Drawing.Point(104, 44);
+            this._rejectedInboundRequestTextBox.Name = "_rejectedInboundRequestTextBox";
+            this._rejectedInboundRequestTextBox.Size = new System.Drawing.Size(491, 20);
+            this._rejectedInboundRequestTextBox.TabIndex = 5;
+            this._rejectedInboundRequestTextBox.Text = "[3,\"##msgi\",{\"status\": \"Rejected\"}]";
             // 
             // _acceptRemoteStartTransactionCheckBox
             // 
@@ -1163,7 +1163,7 @@ namespace FakeCharger
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.ComboBox _customVariablesComboBox;
         private System.Windows.Forms.TextBox _customTextBox;
-        private System.Windows.Forms.TextBox _rejectInboundRequestTextBox;
+        private System.Windows.Forms.TextBox _rejectedInboundRequestTextBox;
         private System.Windows.Forms.CheckBox _acceptRemoteStartTransactionCheckBox;
         private System.Windows.Forms.CheckBox _acceptSetChargingProfileCheckBox;
         private System.Windows.Forms.Button _acceptedInboundRequestButton;
