@@ -17,7 +17,7 @@ namespace FakeCharger
         private DateTime? _lastMeterSample;
         private int _tickCounter;
         private decimal _meterReading;
-        private int _prevWattHours = -1;
+        private int _prevWatts = -1;
         private string _lastInboundRequestMessageId;
         private int _autoStatusNotificationCounter = -1;
         private readonly Func<string, string> _sendDelegate;
@@ -302,15 +302,15 @@ namespace FakeCharger
             {
                 if (_chargingRadioButton.Checked)
                 {
-                    // _prevWattHours holds the consumption saved on SuspendedEV, and -1 means
+                    // _prevWatts holds the consumption saved on SuspendedEV, and -1 means
                     // nothing is saved. Charging restores it once, then clears it.
-                    if (_prevWattHours > -1) { _presentConsumptionNumericUpDown.Value = _prevWattHours; _prevWattHours = -1; }
+                    if (_prevWatts > -1) { _presentConsumptionNumericUpDown.Value = _prevWatts; _prevWatts = -1; }
                     _lastMeterSample = DateTime.UtcNow;
                     if (_autoMeterCheckBox.Checked) _meterValuesCheckBox.Checked = true;
                 }
                 else if (_suspendedEVRadioButton.Checked)
                 {
-                    if (_presentConsumptionNumericUpDown.Value > 0) _prevWattHours = (int)_presentConsumptionNumericUpDown.Value;
+                    if (_presentConsumptionNumericUpDown.Value > 0) _prevWatts = (int)_presentConsumptionNumericUpDown.Value;
                     _presentConsumptionNumericUpDown.Value = 0;
                     if (_autoMeterCheckBox.Checked) _meterValuesCheckBox.Checked = true;
                 }
@@ -391,12 +391,12 @@ namespace FakeCharger
         private void CustomVariablesComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (_customVariablesComboBox.SelectedIndex == -1) return;
-            var x = _customTextBox.SelectionStart;
-            _customTextBox.Text = _customTextBox.Text.Substring(0, x) + _customVariablesComboBox.Text.Split()[0] + _customTextBox.Text.Substring(x);
+            var caret = _customTextBox.SelectionStart;
+            _customTextBox.Text = _customTextBox.Text.Substring(0, caret) + _customVariablesComboBox.Text.Split()[0] + _customTextBox.Text.Substring(caret);
             _customVariablesComboBox.SelectedIndex = -1;
             // Puts the caret after the inserted token, which is six characters long, for example
             // ##cnid.
-            _customTextBox.SelectionStart = x + 6;
+            _customTextBox.SelectionStart = caret + 6;
         }
 
         private async void ConnectorForm_Load(object sender, EventArgs e)
