@@ -275,7 +275,7 @@ namespace FakeCharger
             {
                 var exePath = Application.ExecutablePath;
                 var shutdown = Path.Combine(Path.GetDirectoryName(exePath), "shutdown.txt");
-                if (File.Exists(Path.Combine(Path.GetDirectoryName(exePath), "shutdown.txt"))) { return; }
+                if (File.Exists(shutdown)) { return; }
                 if (MessageBox.Show("To shut down N chargers in test mode, place a file named 'shutdown.txt' in the same directory as the test EXE. Over the course of the ensuing few minutes, chargers will shut down. Do not start another test charger until they all shut down; starting a test charger removes the shutdown file and aborts the shutdown, \r\n\r\nDo you want to write a shutdown file now?", "", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     File.WriteAllText(shutdown, "");
@@ -295,24 +295,24 @@ namespace FakeCharger
             {
                 Properties.Settings.Default.Reset();
                 var shutdown = Path.Combine(Path.GetDirectoryName(exePath), "shutdown.txt");
-                if (File.Exists(Path.Combine(Path.GetDirectoryName(exePath), "shutdown.txt"))) { File.Delete(shutdown); }
+                if (File.Exists(shutdown)) { File.Delete(shutdown); }
                 _testInfoPanel.Visible = true;
                 _launchTestFormButton.Visible = false; _connectorWindowsFollowCheckBox.Checked = true;
-                var splut = Path.GetFileNameWithoutExtension(exePath).Split('_');
-                _chargerIdTextBox.Text = splut[1];
-                _connectorNumericUpDown.Value = int.Parse(splut[2]);
-                _urlComboBox.Text = "ws://" + splut[3].Replace(';', ':');
-                if (splut.Length > 4)
+                var nameParts = Path.GetFileNameWithoutExtension(exePath).Split('_');
+                _chargerIdTextBox.Text = nameParts[1];
+                _connectorNumericUpDown.Value = int.Parse(nameParts[2]);
+                _urlComboBox.Text = "ws://" + nameParts[3].Replace(';', ':');
+                if (nameParts.Length > 4)
                 {
                     // Optional parts 4 and 5 look like "x=30-240"; splitting on '=' and '-' puts
                     // the lower bound at index 1 and the upper at index 2.
-                    var delay = splut[4].Split(new[] { '=', '-' });
+                    var delay = nameParts[4].Split(new[] { '=', '-' });
                     _startDelayFromNumericUpDown.Value = decimal.Parse(delay[1]);
                     _startDelayToNumericUpDown.Value = decimal.Parse(delay[2]);
                 }
-                if (splut.Length > 5)
+                if (nameParts.Length > 5)
                 {
-                    var charge = splut[5].Split(new[] { '=', '-' });
+                    var charge = nameParts[5].Split(new[] { '=', '-' });
                     _chargeForFromNumericUpDown.Value = decimal.Parse(charge[1]);
                     _chargeForToNumericUpDown.Value = decimal.Parse(charge[2]);
                 }
@@ -322,7 +322,7 @@ namespace FakeCharger
                 Height = 0; Width = (int)(Width * 0.75);
                 // Each running test charger shifts the next one 64 pixels down; past the screen
                 // bottom it wraps to a new column one form width to the right.
-                var cCount = Process.GetProcesses().Where(p => p.ProcessName.StartsWith("FakeCharger_")).Select(p => p.ProcessName).Count();
+                var cCount = Process.GetProcesses().Where(p => p.ProcessName.StartsWith("FakeCharger_")).Count();
                 int xOffset = 0; int yOffset = cCount * 2 * 32; Screen screen = Screen.FromControl(this);
                 while (yOffset > screen.Bounds.Height - 64) { xOffset += Width; yOffset -= screen.Bounds.Height - 64; }
                 Location = new Point(xOffset, yOffset);
